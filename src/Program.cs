@@ -12,20 +12,20 @@ namespace PatternDecorator_usingC_Sharp_
             button.paint();
 
             Console.WriteLine("\n\nSimple button with border : ");
-            Decorator b = new BorderDecorator(button);
+            Decorator bordered = new BorderDecorator(button);
             
-            b.paint();
+            bordered.paint();
 
             Console.WriteLine("\n\nSimple button with animate : ");
-            Decorator c = new AnimateDecorator(button);
+            Decorator animated = new AnimateDecorator(button);
          
-            c.paint();
+            animated.paint();
 
             Console.WriteLine("\n\nSimple button with border and animation : ");
-            // Wrapping b rather than button stacks both decorators, so this prints the button
+            // Wrapping bordered rather than button stacks both decorators, so this prints the button
             // line, then the border line, then the animation line.
-            Decorator d = new AnimateDecorator(b); 
-            d.paint();
+            Decorator borderedAndAnimated = new AnimateDecorator(bordered); 
+            borderedAndAnimated.paint();
 
             // Keeps the console window open for twenty seconds before the program exits.
             System.Threading.Thread.Sleep(20000);
